@@ -1,0 +1,9 @@
+namespace GALREVAN.PIM.Models
+{
+    /// <summary>
+    /// Declares no members.
+    /// </summary>
+    public class ProductSearchResponseModel
+    {
+    }
+}
