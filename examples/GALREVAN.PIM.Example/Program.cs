@@ -15,7 +15,7 @@ var result = new ValidateImportModel
     TotalRecords = request.ProductProducts.Count,
     ValidTemplate = true
 };
-var sheet = result.Workbook.CreateSheet(request.ProductTemplate.Name);
+var sheet = result.Workbook.CreateSheet("Variants");
 for (var i = 0; i < request.ProductProducts.Count; i++)
 {
     var row = sheet.CreateRow(i);

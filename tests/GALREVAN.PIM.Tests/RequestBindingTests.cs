@@ -62,8 +62,7 @@ namespace GALREVAN.PIM.Tests
             Assert.Null(JsonSerializer.Deserialize<ProductAttributeRequestModel2>(body)!.IsActive);
             Assert.Null(JsonSerializer.Deserialize<Apis.Models.ProductAttributeRequestModel2>(body)!.IsActive);
 
-            var entity = (IIdEntity)v2;
-            Assert.Equal(Guid.Parse("3f2504e0-4f89-11d3-9a0c-0305e82c3301"), entity.Id);
+            Assert.Equal(Guid.Parse("3f2504e0-4f89-11d3-9a0c-0305e82c3301"), ((IIdEntity)v2).Id);
             Assert.Equal("Color", ((INameEntity)v2).Name);
             Assert.Equal("COLOR", ((ICodeEntity)v2).Code);
             Assert.Equal("product", ((ITypeEntity)v2).Type);
