@@ -3,7 +3,7 @@ using GALREVAN.Framework.Entities.Metadata;
 
 namespace GALREVAN.PIM.Tests
 {
-    // J1: each of these classes carries its own MetadataContent text over MetadataContentObjs.
+    // Each of these classes carries its own MetadataContent text over MetadataContentObjs.
     public class MetadataContentTests
     {
         private const string Json = "[{\"FieldName\":\"Color\",\"FieldValue\":\"Red\"},{\"FieldName\":\"Size\",\"FieldValue\":\"L\"}]";

@@ -1,6 +1,6 @@
 namespace GALREVAN.PIM.Tests
 {
-    // J2: the variant's full name is its name with the variant text in parentheses.
+    // The variant's full name is its name with the variant text in parentheses.
     public class ProductProductViewModelTests
     {
         [Theory]

@@ -4,7 +4,7 @@ using GALREVAN.PIM.Models;
 
 namespace GALREVAN.PIM.Tests
 {
-    // J4: queries bind their paging and filters; the template queries ask for active ones unless told otherwise.
+    // Queries bind their paging and filters; the template queries ask for active ones unless told otherwise.
     public class QueryModelTests
     {
         [Fact]

@@ -6,7 +6,7 @@ using GALREVAN.PIM.Models;
 
 namespace GALREVAN.PIM.Tests
 {
-    // J3: request bodies bind with System.Text.Json, nested models and entities included.
+    // Request bodies bind with System.Text.Json, nested models and entities included.
     public class RequestBindingTests
     {
         [Fact]

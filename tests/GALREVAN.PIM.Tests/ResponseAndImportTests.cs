@@ -6,7 +6,7 @@ namespace GALREVAN.PIM.Tests
 {
     public class ResponseAndImportTests
     {
-        // J5: a response carries the stored entity's fields and the fields its model adds.
+        // A response carries the stored entity's fields and the fields its model adds.
         [Fact]
         public void VariantResponse_SerializesEntityAndAddedFields()
         {
@@ -20,7 +20,7 @@ namespace GALREVAN.PIM.Tests
             Assert.Equal("Shirt", json.RootElement.GetProperty("ProductTmplName").GetString());
         }
 
-        // J6: the import result's workbook is written out as .xlsx and read back.
+        // The import result's workbook is written out as .xlsx and read back.
         [Fact]
         public void ImportResult_WorkbookRoundTripsThroughXlsx()
         {
